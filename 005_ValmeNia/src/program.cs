@@ -28,7 +28,7 @@ namespace ValmeNia
             // after the files are written and before the login window.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new login_frm());
+            Application.Run(new FCSForm.UserLogin());
         }
 
         /// <summary>
