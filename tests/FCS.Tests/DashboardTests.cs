@@ -105,6 +105,19 @@ namespace FCS.Tests
         }
 
         [Fact]
+        public void ATopMonthOfExactlyAThousandGetsTheThousandsScale()
+        {
+            SaveUser(0, DateTime.Now, new List<FCSModel.ComeLog>(),
+                new List<FCSModel.ConsumeCircs> { Circs(1, 1000, new DateTime(ThisYear - 1, 3, 1)) });
+            Form dashboard = LogIn("alice", "pw1");
+
+            Query(dashboard, (ThisYear - 1).ToString());
+
+            Assert.Equal("千", Label(dashboard, "lbllv"));
+            Assert.Equal(26, Bar(dashboard, "picxiao3"));
+        }
+
+        [Fact]
         public void AddedSpendingIsSavedTakenOffTheBalanceAndShownByTheNextQuery()
         {
             SaveUser(500, DateTime.Now, new List<FCSModel.ComeLog>(), new List<FCSModel.ConsumeCircs>());

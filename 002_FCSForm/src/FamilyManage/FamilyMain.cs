@@ -183,27 +183,27 @@ namespace FCSForm.FamilyManage
             // so the bars stay comparable. lbllv shows the unit of that scale.
             double maxnum = Input.ISMax(Alllist);
             // Example: a top month of 800 gives Bilv 4, so that bar grows by 200 pixels.
-            if (maxnum > 300 && maxnum < 1000)
+            if (maxnum >= 300 && maxnum < 1000)
             {
                 Bilv = 4;
                 lbllv.Text = "百";
             }
-            else if (maxnum > 1000 && maxnum < 9999)
+            else if (maxnum >= 1000 && maxnum < 10000)
             {
                 Bilv = 40;
                 lbllv.Text = "千";
             }
-            else if (maxnum > 10000 && maxnum < 99999)
+            else if (maxnum >= 10000 && maxnum < 100000)
             {
                 Bilv = 400;
                 lbllv.Text = "万";
             }
-            else if (maxnum > 100000 && maxnum < 999999)
+            else if (maxnum >= 100000 && maxnum < 1000000)
             {
                 Bilv = 4000;
                 lbllv.Text = "十万";
             }
-            else if (maxnum > 1000000 && maxnum < 9999999)
+            else if (maxnum >= 1000000 && maxnum < 10000000)
             {
                 Bilv = 40000;
                 lbllv.Text = "百万";
