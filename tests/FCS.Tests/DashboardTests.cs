@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using FCSPublic.StaticClass;
 using Xunit;
@@ -200,6 +202,57 @@ namespace FCS.Tests
             Assert.Equal("￥38", Label(dashboard, "labprice"));
             Assert.Equal("￥50", Label(dashboard, "labzongj"));
             Assert.Equal("￥12", Label(dashboard, "labzongc"));
+        }
+    
+        [DllImport("libc")]
+        private static extern int dup(int fd);
+
+        [DllImport("libc")]
+        private static extern int dup2(int fd, int to);
+
+        [DllImport("libc")]
+        private static extern int close(int fd);
+
+        [Fact]
+        public void CalculatorEntryStartsTheCalculatorThroughTheCommandProcessor()
+        {
+            SaveUser(0, DateTime.Now, new List<FCSModel.ComeLog>(), new List<FCSModel.ConsumeCircs>());
+            Form dashboard = LogIn("alice", "pw1");
+            string stubs = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(stubs, "stubs", "cmd.exe ")))
+            {
+                stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
+            }
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "stubs") + ":" + path);
+            string output = "";
+            using (FileStream file = new FileStream("stdout.txt", FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
+            {
+                // The started programs write to this process's standard output: point it at the file meanwhile.
+                int saved = dup(1);
+                dup2(file.SafeFileHandle.DangerousGetHandle().ToInt32(), 1);
+                try
+                {
+                    List<string> boxes = Boxes(() => Click(dashboard, "计算器JToolStripMenuItem_Click"));
+                    Assert.Empty(boxes);
+                    for (int i = 0; i < 50 && output == ""; i++)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                        using (StreamReader reader = new StreamReader(new FileStream("stdout.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                        {
+                            output = reader.ReadToEnd();
+                        }
+                    }
+                }
+                finally
+                {
+                    dup2(saved, 1);
+                    close(saved);
+                    Environment.SetEnvironmentVariable("PATH", path);
+                }
+            }
+
+            Assert.Equal("calc: calculator started\n", output);
         }
     }
 }
