@@ -62,6 +62,7 @@ namespace FCSForm
             // 
             // dtpconsume
             // 
+            this.dtpconsume.Format = DateTimePickerFormat.Short;
             this.dtpconsume.Location = new Point(95, 45);
             this.dtpconsume.Name = "dtpconsume";
             this.dtpconsume.Size = new Size(150, 21);
