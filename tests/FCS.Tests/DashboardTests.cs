@@ -189,13 +189,7 @@ namespace FCS.Tests
             FCSForm.AddConsumeCircs spend = Open(() => new FCSForm.AddConsumeCircs());
             SetText(spend, "txtprice", "12");
             Boxes(() => Click(spend, "btnok_Click"));
-            foreach (Form form in ToList(Application.OpenForms))
-            {
-                form.Dispose();
-            }
-            PublicClass.user = null;
-            ConsumeCircs.ConsumecircsList = null;
-            ComeLog.ComelogList = null;
+            Restart();
 
             dashboard = LogIn("alice", "pw1");
 

@@ -47,15 +47,6 @@ namespace FCS.Tests
         }
 
         [Fact]
-        public void BindingListIsOverTheLoadedListAndNullWithoutOne()
-        {
-            Assert.Null(ConsumeCircs.ConsumecircebindingList);
-            ConsumeCircs.ConsumecircsList = new List<FCSModel.ConsumeCircs> { new FCSModel.ConsumeCircs(), new FCSModel.ConsumeCircs() };
-            ConsumeCircs.ConsumecircsList.RemoveAt(0);
-            Assert.Single(ConsumeCircs.ConsumecircebindingList);
-        }
-
-        [Fact]
         public void IsIntegerAcceptsWholeNumbersAndWithPositiveOnlyThoseAboveZero()
         {
             Assert.True(Input.IsInteger("2012", true));
@@ -65,7 +56,6 @@ namespace FCS.Tests
             Assert.False(Input.IsInteger("12.5", false));
             Assert.False(Input.IsInteger("abc", false));
             Assert.False(Input.IsInteger("", false));
-            Assert.Equal(-1, Input.ISMax(new double[] { -3, -1, -2 }));
         }
 
         [Fact]

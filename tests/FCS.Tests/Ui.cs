@@ -23,35 +23,39 @@ namespace FCS.Tests
         {
             Directory.CreateDirectory(Folder);
             Environment.CurrentDirectory = Folder;
+            Restart();
+        }
+
+        public void Dispose()
+        {
+            Restart();
+            Environment.CurrentDirectory = oldFolder;
+            Directory.Delete(Folder, true);
+        }
+
+        /// <summary>
+        /// Closes every window and forgets the program's shared state, as a new process starts.
+        /// </summary>
+        protected static void Restart()
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form form in Application.OpenForms)
+            {
+                forms.Add(form);
+            }
+            foreach (Form form in forms)
+            {
+                form.Dispose();
+            }
             PublicClass.user = null;
             ConsumeCircs.ConsumecircsList = null;
             ComeLog.ComelogList = null;
         }
 
-        public void Dispose()
-        {
-            foreach (Form form in ToList(Application.OpenForms))
-            {
-                form.Dispose();
-            }
-            Environment.CurrentDirectory = oldFolder;
-            Directory.Delete(Folder, true);
-        }
-
-        protected static List<Form> ToList(FormCollection forms)
-        {
-            List<Form> list = new List<Form>();
-            foreach (Form form in forms)
-            {
-                list.Add(form);
-            }
-            return list;
-        }
-
         /// <summary>
-        /// Runs the action and answers every message box it shows; returns their texts in order.
+        /// Runs the action and answers Yes to every message box it shows; returns their texts in order.
         /// </summary>
-        protected static List<string> Boxes(Action action, DialogResult answer = DialogResult.Yes)
+        protected static List<string> Boxes(Action action)
         {
             List<string> texts = new List<string>();
             Timer timer = new Timer();
@@ -63,7 +67,7 @@ namespace FCS.Tests
                     if (form.GetType().Name == "MessageBoxForm")
                     {
                         texts.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
-                        form.DialogResult = answer;
+                        form.DialogResult = DialogResult.Yes;
                         break;
                     }
                 }
