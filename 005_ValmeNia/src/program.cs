@@ -43,6 +43,7 @@ namespace ValmeNia
                 byte[] buffer = Resources.IrisSkin2;
                 if (!File.Exists("ToolGather/IrisSkin2.dll"))  //不存在就创建
                 {
+                    Directory.CreateDirectory("ToolGather");  //首次运行时文件夹还不存在
                     // The path is relative, so it resolves against the current working directory
                     // rather than the executable's folder. FileMode.Create overwrites a file that
                     // already exists.

@@ -15,7 +15,6 @@ namespace FCS.Tests
         [Fact]
         public void StartWritesTheSkinFilesShowsTheLoginWindowAndEscClosesIt()
         {
-            Directory.CreateDirectory("ToolGather");
             FCSForm.UserLogin shown = null;
             Timer timer = new Timer();
             timer.Interval = 100;
@@ -29,9 +28,10 @@ namespace FCS.Tests
                 }
             };
             timer.Start();
-            Main.Invoke(null, null);
+            List<string> boxes = Boxes(() => Main.Invoke(null, null));
             timer.Dispose();
 
+            Assert.Empty(boxes);
             Assert.NotNull(shown);
             Assert.True(shown.IsDisposed);
             Assert.True(File.Exists("ToolGather/IrisSkin2.dll"));
@@ -39,8 +39,9 @@ namespace FCS.Tests
         }
 
         [Fact]
-        public void StartWithoutToolGatherFolderSaysInitialisationError()
+        public void StartThatCannotWriteTheSkinFilesSaysInitialisationError()
         {
+            Directory.CreateDirectory("SilverColor2.ssk");
             List<string> boxes = Boxes(() => Main.Invoke(null, null));
 
             Assert.Equal(new[] { "初始化错误！" }, boxes);
