@@ -415,6 +415,12 @@ namespace FCSForm
                 MessageBox.Show("对不起，您还没有消费记录！");
                 return;
             }
+            // The year box is editable: text that is not a whole number is refused before filtering.
+            if (!(cmbyear.Text.Trim() == "" || cmbyear.Text == "全部") && !Input.IsInteger(cmbyear.Text, false))
+            {
+                MessageBox.Show("请输入正确的查询条件！");
+                return;
+            }
             foreach (ConsumeCircs cs in StaticClass.ConsumeCircs.ConsumecircebindingList)
             {
                 // An empty or "全部" year means any year and an empty or "全部" month means any month,
@@ -428,9 +434,7 @@ namespace FCSForm
                     }
                     else
                     {
-                        // The month box is a drop-down list, so its text is always "01" to "12"
-                        // here; the year box is editable, so Convert.ToInt32 throws on non-numeric
-                        // year text.
+                        // The month box is a drop-down list, so its text is always "01" to "12" here.
                         int m = Convert.ToInt32(cmbmonth.Text);
                         if (cs.ConsumeDate.Month == m)
                         {

@@ -73,6 +73,8 @@ namespace FCS.Tests
 
             SignIn(Circs(1, new DateTime(2025, 3, 2), Alice));
             Assert.Equal(new[] { "对不起，找不到您要查询的消费记录！" }, Filter(list, "2024", "全部"));
+            Assert.Equal(new[] { "请输入正确的查询条件！" }, Filter(list, "abc", "全部"));
+            Assert.Equal(new[] { "请输入正确的查询条件！" }, Filter(list, "abc", "03"));
 
             SignIn(Circs(1, new DateTime(2025, 3, 2), Alice), Circs(2, new DateTime(2025, 3, 2), ejzText.GetByByte("bob")));
             Form foreign = null;

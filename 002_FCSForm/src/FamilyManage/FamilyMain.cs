@@ -36,6 +36,8 @@ namespace FCSForm.FamilyManage
         private void FamilyMain_Load(object sender, EventArgs e)
         {
             UserBind();
+            if (PublicClass.user == null)
+                return;
             // Both record lists are shared statics and are fetched only when still null, so
             // reopening this form reuses lists already loaded.
             if (ConsumeCircs.ConsumecircsList == null)
@@ -57,7 +59,7 @@ namespace FCSForm.FamilyManage
         }
         /// <summary>
         /// Fills the user name and balance labels. With no signed-in user it shows a message and
-        /// closes the form instead.
+        /// closes the form instead, and Load stops there.
         /// </summary>
         private void UserBind()
         {
@@ -208,17 +210,17 @@ namespace FCSForm.FamilyManage
                 Bilv = 40000;
                 lbllv.Text = "百万";
             }
-            else if (maxnum > 1000000 && maxnum < 9999999)
+            else if (maxnum >= 10000000 && maxnum < 100000000)
             {
                 Bilv = 400000;
                 lbllv.Text = "千万";
             }
-            else if (maxnum > 10000000 && maxnum < 99999999)
+            else if (maxnum >= 100000000 && maxnum < 1000000000)
             {
-                Bilv = 400000;
+                Bilv = 4000000;
                 lbllv.Text = "亿";
             }
-            else if (maxnum > 100000000 && maxnum < 999999999)
+            else if (maxnum >= 1000000000 && maxnum < 10000000000)
             {
                 Bilv = 40000000;
                 lbllv.Text = "MAX";
