@@ -294,7 +294,6 @@ namespace FCSForm
             InitializeComponent();
             // The form's shape comes from the skin bitmap chosen by the skin number; skins 2 and 3
             // share one image, and any unknown value falls back to skin 1's image.
-            BitmapRegion _bitmapRegion = new BitmapRegion();
             //遍历皮肤
             switch (PublicClass.skingnumber)
             {

@@ -30,8 +30,6 @@ namespace FCSForm
             this.InitializeComponent();
 
             //设置窗体形状；
-            BitmapRegion br = new BitmapRegion();
-
             // Skins "2" and "3" share one background shape; "1" and any other value use the
             // default one.
             switch (PublicClass.skingnumber)

@@ -16,7 +16,6 @@ namespace FCSForm.FamilyManage
         public FamilyMain()
         {
             InitializeComponent();
-            BitmapRegion b = new BitmapRegion();
             BitmapRegion.CreateControlRegion(this, FCSLibrary.Properties.Resource_1.FamilyMain_01);
             BitmapRegion.CreateControlRegion(picuser, FCSLibrary.Properties.Resource_1.userpg);
             BitmapRegion.CreateControlRegion(picpriceliudong, FCSLibrary.Properties.Resource_1.price);

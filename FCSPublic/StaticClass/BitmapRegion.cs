@@ -9,10 +9,6 @@ namespace FCSPublic.StaticClass
     /// </summary>
     public class BitmapRegion
     {
-        public BitmapRegion()
-        {
-        }
-
         public static void CreateControlRegion(Control control, Bitmap bitmap)
         {
             control.BackgroundImage = bitmap;
