@@ -260,7 +260,7 @@ namespace FCSForm.FamilyManage
             this.picyu3.TabIndex = 6;
             this.picyu3.TabStop = false;
             this.picyu3.MouseLeave += new System.EventHandler(this.picyu3_MouseLeave);
-            this.picyu3.MouseEnter += new System.EventHandler(this.picyu3_MouseEnter_1);
+            this.picyu3.MouseEnter += new System.EventHandler(this.picyu3_MouseEnter);
             // 
             // picyu6
             // 

@@ -555,7 +555,7 @@ namespace FCSForm.FamilyManage
             toolTip1.SetToolTip(picxiao3, "本月消费金额为：" + (picxiao3.Tag));
         }
 
-        private void picyu3_MouseEnter_1(object sender, EventArgs e)
+        private void picyu3_MouseEnter(object sender, EventArgs e)
         {
             picyu3.BorderStyle = BorderStyle.Fixed3D;
             toolTip1.ToolTipTitle = "三月份收入统计";
