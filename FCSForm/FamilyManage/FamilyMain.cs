@@ -47,7 +47,7 @@ namespace FCSForm.FamilyManage
             {
                 ComeLog.ComelogList = ComeLog.GetComeLog(PublicClass.user.UserName);
             }
-            // With either list present the chart and labels are built; BindLab and the Bind
+            // With either list present the chart and labels are built; BindLab and the Sum
             // methods skip a null list themselves.
             if (ConsumeCircs.ConsumecircsList != null || ComeLog.ComelogList != null)
             {
@@ -151,34 +151,34 @@ namespace FCSForm.FamilyManage
         /// <summary>
         /// Draws the 24 bars for one year: spending (picxiao) and income (picyu) per month. Each
         /// bar's Tag holds the unscaled amount, which the hover tooltip shows. The bars grow from
-        /// their current size, so callers must reset them first (see MethodLoad).
+        /// their current size, so callers must reset them first (see ResetBars).
         /// </summary>
         private void Databinds(int year)
         {
-            double month1 = Bind(year, 1);
-            double month2 = Bind(year, 2);
-            double month3 = Bind(year, 3);
-            double month4 = Bind(year, 4);
-            double month5 = Bind(year, 5);
-            double month6 = Bind(year, 6);
-            double month7 = Bind(year, 7);
-            double month8 = Bind(year, 8);
-            double month9 = Bind(year, 9);
-            double month10 = Bind(year, 10);
-            double month11 = Bind(year, 11);
-            double month12 = Bind(year, 12);
-            double month1log = BindLog(year, 1);
-            double month2log = BindLog(year, 2);
-            double month3log = BindLog(year, 3);
-            double month4log = BindLog(year, 4);
-            double month5log = BindLog(year, 5);
-            double month6log = BindLog(year, 6);
-            double month7log = BindLog(year, 7);
-            double month8log = BindLog(year, 8);
-            double month9log = BindLog(year, 9);
-            double month10log = BindLog(year, 10);
-            double month11log = BindLog(year, 11);
-            double month12log = BindLog(year, 12);
+            double month1 = SumConsumeCircs(year, 1);
+            double month2 = SumConsumeCircs(year, 2);
+            double month3 = SumConsumeCircs(year, 3);
+            double month4 = SumConsumeCircs(year, 4);
+            double month5 = SumConsumeCircs(year, 5);
+            double month6 = SumConsumeCircs(year, 6);
+            double month7 = SumConsumeCircs(year, 7);
+            double month8 = SumConsumeCircs(year, 8);
+            double month9 = SumConsumeCircs(year, 9);
+            double month10 = SumConsumeCircs(year, 10);
+            double month11 = SumConsumeCircs(year, 11);
+            double month12 = SumConsumeCircs(year, 12);
+            double month1log = SumComeLog(year, 1);
+            double month2log = SumComeLog(year, 2);
+            double month3log = SumComeLog(year, 3);
+            double month4log = SumComeLog(year, 4);
+            double month5log = SumComeLog(year, 5);
+            double month6log = SumComeLog(year, 6);
+            double month7log = SumComeLog(year, 7);
+            double month8log = SumComeLog(year, 8);
+            double month9log = SumComeLog(year, 9);
+            double month10log = SumComeLog(year, 10);
+            double month11log = SumComeLog(year, 11);
+            double month12log = SumComeLog(year, 12);
             double[] Alllist = new[] { month1, month2, month3, month4, month5, month6, month7, month8, month9, month10, month11, month12, month1log, month2log, month3log, month4log, month5log, month6log, month7log, month8log, month9log, month10log, month11log, month12log };
             // The largest of all 24 monthly values chooses one pixel scale, Bilv, for every bar,
             // so the bars stay comparable. lbllv shows the unit of that scale.
@@ -410,7 +410,7 @@ namespace FCSForm.FamilyManage
         /// adds to the current height, so this must run before each rebind or the bars would keep
         /// growing.
         /// </summary>
-        private void MethodLoad()
+        private void ResetBars()
         {
             picxiao1.Size = new Size(19, 1);
             picxiao1.Location = new Point(45, 360);
@@ -719,7 +719,7 @@ namespace FCSForm.FamilyManage
         /// Sums the spending records whose ConsumeDate falls in the given year and month. Returns 0
         /// when the list is null or nothing matches.
         /// </summary>
-        private double Bind(int year, int Month)
+        private double SumConsumeCircs(int year, int Month)
         {
 
             List<FCSModel.ConsumeCircs> alist = new List<FCSModel.ConsumeCircs>();
@@ -745,7 +745,7 @@ namespace FCSForm.FamilyManage
         /// Sums the income records by BegTime in the given year and month. Returns 0 when the list
         /// is null or nothing matches.
         /// </summary>
-        private double BindLog(int year, int Month)
+        private double SumComeLog(int year, int Month)
         {
 
             List<FCSModel.ComeLog> alist = new List<FCSModel.ComeLog>();
@@ -899,7 +899,7 @@ namespace FCSForm.FamilyManage
         {
             if (Input.IsInteger(this.cbxyear.Text,true))
             {
-                MethodLoad();
+                ResetBars();
                 UserBind();
                 Databinds(Convert.ToInt32(cbxyear.Text));
                 BindLab();
